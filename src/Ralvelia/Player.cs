@@ -106,7 +106,10 @@ namespace Ralvelia
 
 		public void Create(UnityEngine.Vector2 pos, bool fr = true, bool from_save = false)
 		{
-
+			position = pos;
+			facing_right = fr;
+			Body = BodyFactory.CreateBody(game.phys_world);
+			SetInitialPhysics();
 		}
 
 		public void PowerUpdateMax()
@@ -243,7 +246,14 @@ namespace Ralvelia
 
 		public Player(RGame g) : base()
 		{
-
+			game = g;
+			weapon_level = new int[(int)PPGWeapon.NUM_WEAPONS];
+			for (int i = 0; i < weapon_level.Length; i += 1)
+			{
+				weapon_level[i] = -1;
+			}
+			power_level = new int[(int)PPGPower.NUM_POWERS];
+			upgrade_level = new int[(int)PPGUpgrade.NUM_UPGRADES];
 		}
 
 		public void SetInitialPhysics()
@@ -258,12 +268,12 @@ namespace Ralvelia
 
 		/// <summary>
 		/// Only horizontal speed is kept. Vertical velocity is reset to zero, so any fall or jump
-		/// momentum is dropped. The sign follows facing_right: for example, Speed 5 gives +5 facing
+		/// momentum is dropped. The sign follows facing_right: for example, speed 5 gives +5 facing
 		/// right and -5 facing left.
 		/// </summary>
 		public void ResetBodyWithVelocity()
 		{
-			Body.LinearVelocity = new Vector2(Speed * (facing_right ? 1 : -1), 0);
+			Body.LinearVelocity = new Vector2(speed * (facing_right ? 1 : -1), 0);
 		}
 
 
@@ -303,23 +313,29 @@ namespace Ralvelia
             UpgradeToFlight();
 
             // UnlockPower takes an int, so these enum members are cast and passed as indices.
-            UnlockPower((int)PPGWeapon.BUBBLES);
-            UnlockPower((int)PPGWeapon.BLOSSOM);
+            UnlockPower((int)PPGirl.BUBBLES);
+            UnlockPower((int)PPGirl.BLOSSOM);
         }
 
 		public void UpgradeWeapon(int w)
 		{
-
+			if (weapon_level[w] < MAX_WEAPON_LEVEL)
+			{
+				weapon_level[w] += 1;
+			}
 		}
 
 		public void UpgradeToFlight()
 		{
-
+			upgrade_level[(int)PPGUpgrade.FLIGHT] = 1;
 		}
 
         public void UnlockWeapon(int w)
         {
-
+            if (weapon_level[w] == -1)
+            {
+                weapon_level[w] = 0;
+            }
         }
 
         public void SwitchWeapon(PPGWeapon wc)
@@ -329,7 +345,10 @@ namespace Ralvelia
 
 		public void UnlockPower(int p)
 		{
-
+			if (power_level[p] == 0)
+			{
+				power_level[p] = 1;
+			}
 		}
 
 		public void SwitchGirl(bool reverse = false)

@@ -701,6 +701,8 @@ namespace Ralvelia
 		////////////////////////////////////////
 		public RGame(UnityManager gm)
 		{
+			game_manager = gm;
+			phys_world = new World(new Microsoft.Xna.Framework.FVector2(0, 0));
 		}
 		
 		public void PlatformAchievementsInit()

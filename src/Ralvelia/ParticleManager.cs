@@ -1,0 +1,6 @@
+namespace Ralvelia
+{
+	public class ParticleManager
+	{
+	}
+}
