@@ -273,7 +273,7 @@ namespace Ralvelia
 		/// </summary>
 		public void ResetBodyWithVelocity()
 		{
-			Body.LinearVelocity = new Vector2(speed * (facing_right ? 1 : -1), 0);
+			Body.LinearVelocity = new UnityEngine.Vector2(speed * (facing_right ? 1 : -1), 0);
 		}
 
 
